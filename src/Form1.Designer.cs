@@ -56,6 +56,7 @@ namespace Hornet
             this.cmdCheckInventory = new System.Windows.Forms.ToolStripButton();
             this.cmdUpload = new System.Windows.Forms.ToolStripButton();
             this.toolStrip2 = new System.Windows.Forms.ToolStrip();
+            this.newToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.openToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.saveToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
@@ -352,16 +353,27 @@ namespace Hornet
             // 
             this.toolStrip2.Dock = System.Windows.Forms.DockStyle.None;
             this.toolStrip2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.newToolStripButton,
             this.openToolStripButton,
             this.saveToolStripButton,
             this.toolStripSeparator6,
             this.cutToolStripButton,
             this.copyToolStripButton,
             this.pasteToolStripButton});
-            this.toolStrip2.Location = new System.Drawing.Point(3, 50);
+            this.toolStrip2.Location = new System.Drawing.Point(374, 0);
             this.toolStrip2.Name = "toolStrip2";
-            this.toolStrip2.Size = new System.Drawing.Size(133, 25);
+            this.toolStrip2.Size = new System.Drawing.Size(157, 25);
             this.toolStrip2.TabIndex = 2;
+            // 
+            // newToolStripButton
+            // 
+            this.newToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.newToolStripButton.Image = ((System.Drawing.Image)(resources.GetObject("newToolStripButton.Image")));
+            this.newToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.newToolStripButton.Name = "newToolStripButton";
+            this.newToolStripButton.Size = new System.Drawing.Size(23, 22);
+            this.newToolStripButton.Text = "&New";
+            this.newToolStripButton.Click += new System.EventHandler(this.newToolStripButton_Click);
             // 
             // openToolStripButton
             // 
@@ -396,6 +408,7 @@ namespace Hornet
             this.cutToolStripButton.Name = "cutToolStripButton";
             this.cutToolStripButton.Size = new System.Drawing.Size(23, 22);
             this.cutToolStripButton.Text = "C&ut";
+            this.cutToolStripButton.Click += new System.EventHandler(this.cutToolStripButton_Click);
             // 
             // copyToolStripButton
             // 
@@ -405,6 +418,7 @@ namespace Hornet
             this.copyToolStripButton.Name = "copyToolStripButton";
             this.copyToolStripButton.Size = new System.Drawing.Size(23, 22);
             this.copyToolStripButton.Text = "&Copy";
+            this.copyToolStripButton.Click += new System.EventHandler(this.copyToolStripButton_Click);
             // 
             // pasteToolStripButton
             // 
@@ -414,6 +428,7 @@ namespace Hornet
             this.pasteToolStripButton.Name = "pasteToolStripButton";
             this.pasteToolStripButton.Size = new System.Drawing.Size(23, 22);
             this.pasteToolStripButton.Text = "&Paste";
+            this.pasteToolStripButton.Click += new System.EventHandler(this.pasteToolStripButton_Click);
             // 
             // tlsSamples
             // 
@@ -421,7 +436,7 @@ namespace Hornet
             this.tlsSamples.Enabled = false;
             this.tlsSamples.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripLabel3});
-            this.tlsSamples.Location = new System.Drawing.Point(136, 50);
+            this.tlsSamples.Location = new System.Drawing.Point(3, 50);
             this.tlsSamples.Name = "tlsSamples";
             this.tlsSamples.Size = new System.Drawing.Size(98, 25);
             this.tlsSamples.TabIndex = 4;
@@ -502,6 +517,7 @@ namespace Hornet
         private System.Windows.Forms.TabControl tabActions;
         private System.Windows.Forms.TabPage tpgLogs;
         private System.Windows.Forms.ToolStrip toolStrip2;
+        private System.Windows.Forms.ToolStripButton newToolStripButton;
         private System.Windows.Forms.ToolStripButton openToolStripButton;
         private System.Windows.Forms.ToolStripButton saveToolStripButton;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;

@@ -115,13 +115,28 @@ namespace Hornet
             rtbSmil.Modified = false;
         }
 
+        private void cutToolStripButton_Click(object sender, EventArgs e)
+        {
+            rtbSmil.Cut();
+        }
+
+        private void copyToolStripButton_Click(object sender, EventArgs e)
+        {
+            rtbSmil.Copy();
+        }
+
+        private void pasteToolStripButton_Click(object sender, EventArgs e)
+        {
+            rtbSmil.Paste();
+        }
+
         private void rtbSmil_ModifiedChanged(object sender, EventArgs e)
         {
             // The title carries " *" while the editor holds unsaved changes.
             if(rtbSmil.Modified)
-                Form.ActiveForm.Text = Application.ProductName + " *";
+                Text = Application.ProductName + " *";
             else
-                Form.ActiveForm.Text = Application.ProductName;
+                Text = Application.ProductName;
         }
 
         private void GetInventory()
@@ -420,7 +435,7 @@ namespace Hornet
                 {
                     ListViewItem item = lvInventory.SelectedItems[0];
                     string urlSmil = item.Text;
-                    string mime = item.SubItems[0].Text;
+                    string mime = item.SubItems[1].Text;
                     // A ".smil" or ".smi" ending, compared without regard to case, forces the SMIL
                     // type whatever the type text holds.
                     if (urlSmil.EndsWith(".smil", StringComparison.CurrentCultureIgnoreCase) ||
@@ -507,7 +522,7 @@ namespace Hornet
                 {
                     // Only a file named index.smil or index.smi is loaded into the editor. If both
                     // exist, the later one in Tests wins.
-                    if (teststep.EndsWith("\\index.smil") || teststep.EndsWith("\\index.smi"))
+                    if ("index.smil" == Path.GetFileName(teststep) || "index.smi" == Path.GetFileName(teststep))
                     {
                         try
                         {
