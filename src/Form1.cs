@@ -98,8 +98,8 @@ namespace Hornet
             {
                 try
                 {
-                    StreamReader rdr = new StreamReader(dlgOpen.FileName);
-                    rtbSmil.Text = rdr.ReadToEnd();
+                    using (StreamReader rdr = new StreamReader(dlgOpen.FileName))
+                        rtbSmil.Text = rdr.ReadToEnd();
                     rtbSmil.Modified = false;
                 }
                 catch (Exception)
@@ -234,6 +234,7 @@ namespace Hornet
                         if (retn.StartsWith("ERROR"))
                         {
                             rtbCommunication.AppendText(retn + "\n");
+                            source.Close();
                             break;
                         }
 
@@ -293,6 +294,7 @@ namespace Hornet
                         if(retn.StartsWith("ERROR"))
                         {
                             rtbCommunication.AppendText(retn + "\n");
+                            source.Close();
                             break;
                         }
 
@@ -526,8 +528,8 @@ namespace Hornet
                     {
                         try
                         {
-                            StreamReader rdr = new StreamReader(teststep);
-                            rtbSmil.Text = rdr.ReadToEnd();
+                            using (StreamReader rdr = new StreamReader(teststep))
+                                rtbSmil.Text = rdr.ReadToEnd();
                             rtbSmil.Modified = false;
                         }
                         catch (Exception ex)

@@ -87,9 +87,11 @@ namespace Hornet.Tests
         public void UploadStopsAtTheFirstError()
         {
             Directory.CreateDirectory(Path.Combine(store, "b.jpg"));
-            Assert.Equal(1, Call("UploadFiles", MediaFiles("a.png", "b.jpg", "c.gif"), null));
+            string[] files = MediaFiles("a.png", "b.jpg", "c.gif");
+            Assert.Equal(1, Call("UploadFiles", files, null));
             Assert.Contains("\nERROR: ", Log);
             Assert.False(File.Exists(Path.Combine(store, "c.gif")));
+            AssertReleased(files[1]);
         }
 
         [Fact]

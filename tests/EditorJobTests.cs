@@ -20,9 +20,14 @@ namespace Hornet.Tests
             Get<ToolStrip>("tlsSamples").Items.OfType<ToolStripDropDownButton>().Single().DropDownItems.Cast<ToolStripItem>().Single(i => name == i.Text).PerformClick();
         }
 
+        private static string SamplePath(string name)
+        {
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "samples", "Basic", name, "index.smil");
+        }
+
         private static string SampleScript(string name)
         {
-            return File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "samples", "Basic", name, "index.smil"));
+            return File.ReadAllText(SamplePath(name));
         }
 
         [Fact]
@@ -33,6 +38,18 @@ namespace Hornet.Tests
             Get<ToolStripButton>("newToolStripButton").PerformClick();
             Assert.Equal(Get<string>("smilEmpty"), Editor.Text);
             Assert.False(form.Text.EndsWith(" *"));
+        }
+
+        [Fact]
+        public void OpenLoadsTheScriptAndReleasesTheFile()
+        {
+            chosenFile = store + ".smil";
+            File.WriteAllText(chosenFile, "<smil/>");
+            Editor.Modified = true;
+            Get<ToolStripButton>("openToolStripButton").PerformClick();
+            Assert.Equal("<smil/>", Editor.Text);
+            Assert.False(form.Text.EndsWith(" *"));
+            AssertReleased(chosenFile);
         }
 
         [Fact]
@@ -54,6 +71,7 @@ namespace Hornet.Tests
         {
             ClickSample("Text");
             Assert.Equal(SampleScript("Text"), Editor.Text);
+            AssertReleased(SamplePath("Text"));
         }
 
         [Fact]

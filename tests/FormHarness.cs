@@ -15,7 +15,7 @@ namespace Hornet.Tests
 {
     /// <summary>
     /// Opens Form1 as `mono Hornet.exe` does, beside a player stand-in of its own on 127.0.0.1,
-    /// and answers each message box with Yes.
+    /// answers each message box with Yes and each file dialog with chosenFile.
     /// </summary>
     public abstract class FormHarness : IDisposable
     {
@@ -23,6 +23,7 @@ namespace Hornet.Tests
         protected readonly string address;
         protected readonly Form1 form;
         private readonly Timer answerer = new Timer();
+        protected string chosenFile;
 
         // Application.StartupPath is the folder of the command line's first argument: under the
         // test host that is the host's, so the tests give the process Hornet.exe's, as `mono
@@ -45,7 +46,13 @@ namespace Hornet.Tests
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (box.Modal)
+                    ComboBox fileName = box.Controls.OfType<ComboBox>().FirstOrDefault(c => "" == c.Text);
+                    if (box.Modal && null != fileName)
+                    {
+                        fileName.Text = chosenFile;
+                        box.AcceptButton.PerformClick();
+                    }
+                    else if (box.Modal)
                         box.DialogResult = DialogResult.Yes;
                 }
             };
@@ -75,6 +82,13 @@ namespace Hornet.Tests
         protected string Log
         {
             get { return Get<RichTextBox>("rtbCommunication").Text; }
+        }
+
+        // Mono keeps Windows' share modes within a process: this throws while a stream is still
+        // open on path.
+        protected static void AssertReleased(string path)
+        {
+            File.Open(path, FileMode.Open, FileAccess.Read, FileShare.None).Close();
         }
 
         protected void Connect(string ip)
