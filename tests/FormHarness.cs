@@ -46,13 +46,15 @@ namespace Hornet.Tests
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().ToList())
                 {
+                    if (!box.Modal)
+                        continue;
                     ComboBox fileName = box.Controls.OfType<ComboBox>().FirstOrDefault(c => "" == c.Text);
-                    if (box.Modal && null != fileName)
+                    if (null != fileName)
                     {
                         fileName.Text = chosenFile;
                         box.AcceptButton.PerformClick();
                     }
-                    else if (box.Modal)
+                    else
                         box.DialogResult = DialogResult.Yes;
                 }
             };
