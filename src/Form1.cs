@@ -57,12 +57,12 @@ namespace Hornet
 
         private void DoSave()
         {
-            SaveFileDialog dlgOpen = new SaveFileDialog();
-            dlgOpen.Filter = "SMIL/A-SMIL script|*.smi;*.smil|All files|*.*";
+            SaveFileDialog dlgSave = new SaveFileDialog();
+            dlgSave.Filter = "SMIL/A-SMIL script|*.smi;*.smil|All files|*.*";
 
-            if (DialogResult.OK == dlgOpen.ShowDialog())
+            if (DialogResult.OK == dlgSave.ShowDialog())
             {
-                using (Stream strm = dlgOpen.OpenFile())
+                using (Stream strm = dlgSave.OpenFile())
                 {
                     if (null != strm)
                     {
