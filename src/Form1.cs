@@ -472,19 +472,19 @@ namespace Hornet
                 // case becomes an item in it. A missing folder throws, which shows the alert and
                 // keeps whatever was added so far.
                 string[] dirs = Directory.GetDirectories(folder);
-                foreach (string teststep in dirs)
+                foreach (string sampleGroup in dirs)
                 {
-                    ToolStripDropDownButton tsdSampleGroup = new ToolStripDropDownButton(Path.GetFileName(teststep));
+                    ToolStripDropDownButton tsdSampleGroup = new ToolStripDropDownButton(Path.GetFileName(sampleGroup));
                     tsdSampleGroup.DisplayStyle = ToolStripItemDisplayStyle.Text;
                     tsdSampleGroup.AutoToolTip = false;
                     tlsSamples.Items.Add(tsdSampleGroup);
-                    string[] tests = Directory.GetDirectories(teststep);
-                    foreach (string testcase in tests)
+                    string[] sampleCases = Directory.GetDirectories(sampleGroup);
+                    foreach (string sampleCase in sampleCases)
                     {
-                        ToolStripItem tsiSampleDir = tsdSampleGroup.DropDownItems.Add(Path.GetFileName(testcase));
+                        ToolStripItem tsiSampleDir = tsdSampleGroup.DropDownItems.Add(Path.GetFileName(sampleCase));
                         tsiSampleDir.DisplayStyle = ToolStripItemDisplayStyle.Text;
                         tsiSampleDir.AutoToolTip = false;
-                        tsiSampleDir.Tag = testcase;    // Note: Tag is here complete test directory path
+                        tsiSampleDir.Tag = sampleCase;    // Note: Tag is here complete sample case directory path
                         tsiSampleDir.Click += new EventHandler(tsiSamples_Click);
                     }
                 }
@@ -499,18 +499,18 @@ namespace Hornet
         {
             ToolStripItem tsiSource = (ToolStripItem)sender;
             string folder = tsiSource.Tag.ToString();
-            string[] Tests = Directory.GetFiles(folder);
+            string[] sampleFiles = Directory.GetFiles(folder);
             bool fSuccess = true;
             // Upload is offered only when the case folder has more than one file. A single-file
             // folder goes straight to loading its index script into the editor.
-            if (1 < Tests.Length)
+            if (1 < sampleFiles.Length)
             {
-                DialogResult answ = MessageBox.Show("Load total " + Tests.Length.ToString() + " sample files to player now?", Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult answ = MessageBox.Show("Load total " + sampleFiles.Length.ToString() + " sample files to player now?", Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (DialogResult.Yes == answ)
                 {
                     tabActions.SelectTab(tpgLogs);
                     // Success requires every file in the folder to be sent.
-                    fSuccess = (Tests.Length == UploadFiles(Tests, folder));
+                    fSuccess = (sampleFiles.Length == UploadFiles(sampleFiles, folder));
                 }
                 else
                 {
@@ -520,15 +520,15 @@ namespace Hornet
             }
             if (fSuccess)
             {
-                foreach (string teststep in Tests)
+                foreach (string sampleFile in sampleFiles)
                 {
                     // Only a file named index.smil or index.smi is loaded into the editor. If both
-                    // exist, the later one in Tests wins.
-                    if ("index.smil" == Path.GetFileName(teststep) || "index.smi" == Path.GetFileName(teststep))
+                    // exist, the later one in sampleFiles wins.
+                    if ("index.smil" == Path.GetFileName(sampleFile) || "index.smi" == Path.GetFileName(sampleFile))
                     {
                         try
                         {
-                            using (StreamReader rdr = new StreamReader(teststep))
+                            using (StreamReader rdr = new StreamReader(sampleFile))
                                 rtbSmil.Text = rdr.ReadToEnd();
                             rtbSmil.Modified = false;
                         }
