@@ -207,19 +207,19 @@ namespace Hornet
             GetInventory();
         }
 
-        private int UploadFiles(System.Collections.Generic.List<string> FullPath, List<string> PlayerUrls)
+        private int UploadFiles(System.Collections.Generic.List<string> FullPaths, List<string> PlayerUrls)
         {
             AdApiWrapper api = new AdApiWrapper("http://" + txtIP.Text, "admin", "");
             int nTransferred = 0;
             try
             {
                 api.Session.Login();
-                rtbCommunication.AppendText("Sending " + FullPath.Count + " files to " + txtIP.Text +"\n");
+                rtbCommunication.AppendText("Sending " + FullPaths.Count + " files to " + txtIP.Text +"\n");
 
-                foreach (string FilePath in FullPath)
+                foreach (string FilePath in FullPaths)
                 {
                     // Stops once the URLs run out, so files without a URL are not sent. The
-                    // returned count then falls short of FullPath.Count.
+                    // returned count then falls short of FullPaths.Count.
                     if (nTransferred >= PlayerUrls.Count)
                         break;
                     string url = Uri.EscapeUriString(PlayerUrls[nTransferred]);
