@@ -4,7 +4,6 @@ using System.IO;
 using System.Text;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing.Design;
 using System.Windows.Forms;
 
 
@@ -207,7 +206,7 @@ namespace Hornet
             GetInventory();
         }
 
-        private int UploadFiles(System.Collections.Generic.List<string> FullPaths, List<string> PlayerUrls)
+        private int UploadFiles(List<string> FullPaths, List<string> PlayerUrls)
         {
             AdApiWrapper api = new AdApiWrapper("http://" + txtIP.Text, "admin", "");
             int nTransferred = 0;
@@ -285,7 +284,7 @@ namespace Hornet
                 {
                     // PlayerUrls holds one entry per FilePaths element, in the same order, so
                     // index nTransferred is always the URL for the current file.
-                    string url = (string)PlayerUrls[nTransferred];
+                    string url = PlayerUrls[nTransferred];
                     Stream source = new FileStream(FilePath, FileMode.Open, FileAccess.Read);
                     if (null != source)
                     {
@@ -341,9 +340,7 @@ namespace Hornet
             // Play acts on exactly one selected item, matching the rule in cmsInventory_Opening.
             if (1 == lvInventory.SelectedItems.Count)
             {
-                ListViewItem item = lvInventory.SelectedItems[0];
-                string urlSmil = item.Text;
-                PlaySmilUrl(urlSmil);
+                PlaySmilUrl(lvInventory.SelectedItems[0].Text);
             }
         }
 
