@@ -545,9 +545,8 @@ namespace Hornet
 
         private void tabActions_Selected(object sender, TabControlEventArgs e)
         {
-            // Index 1 is tpgInventory, the second page added to tabActions. Selecting it refreshes
-            // the list from the player.
-            if (1 == e.TabPageIndex)
+            // Selecting the inventory page refreshes the list from the player.
+            if (tpgInventory == e.TabPage)
                 GetInventory();
         }
 
