@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Hornet.Tests
 {
-    public class EditorJobTests : FormHarness
+    public class EditorTests : FormHarness
     {
         private RichTextBox Editor
         {

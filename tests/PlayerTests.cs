@@ -35,9 +35,9 @@ namespace Hornet.Tests
         }
     }
 
-    public class PlayerJobTests : FormHarness
+    public class PlayerTests : FormHarness
     {
-        public PlayerJobTests()
+        public PlayerTests()
         {
             Connect(address);
         }
